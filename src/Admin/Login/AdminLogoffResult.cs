@@ -1,0 +1,21 @@
+using System;
+using Alsaren.IUS.Common.Network.Transfer;
+using Alsaren.vCloud.Protocol.Messages.Login;
+
+namespace Alsaren.vCloud.Protocol.Messages.Admin.Login
+{
+    /// <summary>
+    /// Logoff result for admins; it adds no fields to the base result and differs only in its tag.
+    /// </summary>
+    [MessageClass(LoginTagId.AdminLogoffResult)]
+    class AdminLogoffResult : LogoffResult
+    {
+        /// <summary>
+        /// Rebuilds the typed result from a generic received message.
+        /// </summary>
+        public static AdminLogoffResult Convert(Message message)
+        {
+            return DictionaryMessage.ConvertToMessage<AdminLogoffResult>(message);
+        }
+    }
+}

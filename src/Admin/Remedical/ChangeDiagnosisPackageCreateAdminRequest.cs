@@ -1,0 +1,31 @@
+using System;
+using Alsaren.IUS.Common.Network.Transfer;
+
+namespace Alsaren.vCloud.Protocol.Messages.Admin.Remedical
+{
+    /// <summary>
+    /// Moves ownership of a diagnosis package to the admin given in NewAdmin.
+    /// </summary>
+    [MessageClass(AdminTagId.ChangeDiagnosisPackageCreateAdmin)]
+    public class ChangeDiagnosisPackageCreateAdminRequest : ClientRequestMessage
+    {
+        [MessageMember(AdminTagId.Id)]
+        public string Id { get; set; }
+
+
+        /// <summary>
+        /// NewAdmin is an admin ID sent under the AdminId tag.
+        /// </summary>
+        [MessageMember(AdminTagId.AdminId)]
+        public string NewAdmin { get; set; }
+
+
+        /// <summary>
+        /// Turns a received Message into this request type.
+        /// </summary>
+        public static ChangeDiagnosisPackageCreateAdminRequest Convert(Message message)
+        {
+            return ConvertToMessage<ChangeDiagnosisPackageCreateAdminRequest>(message);
+        }
+    }
+}

@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using Alsaren.IUS.Common.Network.Transfer;
+using Alsaren.vCloud.Protocol.Infrastructures;
+
+namespace Alsaren.vCloud.Protocol.Messages.Admin.Training
+{
+    /// <summary>
+    /// Same fields as AdminCourseMessage plus availability and authorized users, under its own
+    /// class tag so both shapes can be told apart.
+    /// </summary>
+    [MessageClass(AdminTagId.AdminCourseMessage2)]
+    public class AdminCourseMessage2 : DictionaryMessage
+    {
+        [MessageMember(AdminTagId.Id)]
+        public string Id { get; set; }
+
+        [MessageMember(AdminTagId.Name)]
+        public string Name { get; set; }
+
+        [MessageMember(AdminTagId.Information)]
+        public string Information { get; set; }
+
+        [MessageMember(AdminTagId.Price)]
+        public float Price { get; set; }
+
+        [MessageMember(AdminTagId.State)]
+        public CourseState State { get; set; }
+
+        [MessageMember(AdminTagId.StarTime)]
+        public DateTime StarTime { get; set; }
+
+        [MessageMember(AdminTagId.Duration)]
+        public int Duration { get; set; }
+
+        [MessageMember(AdminTagId.Deadline)]
+        public DateTime Deadline { get; set; }
+
+        [MessageMember(AdminTagId.ApplyState)]
+        public ApplyState ApplyState { get; set; }
+
+        /// <summary>
+        /// The wire tag is AccountName, matching AdminCourseMessage, not TeacherName.
+        /// </summary>
+        [MessageMember(AdminTagId.AccountName)]
+        public string TeacherName { get; set; }
+
+        [MessageMember(AdminTagId.CreateTime)]
+        public DateTime CreateTime { get; set; }
+
+        [MessageMember(AdminTagId.Poster)]
+        public string Poster { get; set; }
+
+        [MessageMember(AdminTagId.StudentsCount)]
+        public int StudentsCount { get; set; }
+
+        [MessageMember(AdminTagId.Availability)]
+        public CourseAvailability Availability { get; set; }
+
+        /// <summary>
+        /// Authorized users reuse the shared UserInfoes and UserInfo tags.
+        /// </summary>
+        [MessageListMember(AdminTagId.UserInfoes, AdminTagId.UserInfo)]
+        public IReadOnlyList<UserInfoMessage> AuthorizedUsers { get; set; }
+
+        public static new AdminCourseMessage2 Convert(Message message)
+        {
+            return ConvertToMessage<AdminCourseMessage2>(message);
+        }
+    }
+}

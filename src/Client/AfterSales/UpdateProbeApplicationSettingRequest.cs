@@ -1,0 +1,31 @@
+using System;
+using Alsaren.IUS.Common.Network.Transfer;
+using Alsaren.vCloud.Protocol.Infrastructures;
+
+namespace Alsaren.vCloud.Protocol.Messages.Client.AfterSales
+{
+    /// <summary>
+    /// Request counterpart of the setting notification, addressed by TargetId.
+    /// </summary>
+    [MessageClass(AfterSalesTagId.UpdateProbeApplicationSettingRequest)]
+    public class UpdateProbeApplicationSettingRequest : DictionaryMessage
+    {
+
+        [MessageMember(AfterSalesTagId.TargetId)]
+        public string TargetId { get; set; }
+
+        [MessageMember(AfterSalesTagId.Content)]
+        public string Content { get; set; }
+
+        [MessageMember(AfterSalesTagId.Failed)]
+        public bool Failed { get; set; }
+
+        /// <summary>
+        /// Converts a received Message into this request.
+        /// </summary>
+        public static UpdateProbeApplicationSettingRequest Convert(Message message)
+        {
+            return DictionaryMessage.ConvertToMessage<UpdateProbeApplicationSettingRequest>(message);
+        }
+    }
+}

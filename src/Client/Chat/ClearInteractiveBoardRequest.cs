@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+using Alsaren.IUS.Common.Network.Transfer;
+
+namespace Alsaren.vCloud.Protocol.Messages.Client.Chat
+{
+    /// <summary>
+    /// 清屏白板请求
+    /// </summary>
+    [MessageClass(ChatTagId.ClearInteractiveBoardRequest)]
+    public class ClearInteractiveBoardRequest : ClientRequestMessage
+    {
+        /// <summary>
+        /// 发送方id
+        /// </summary>
+        [MessageMember(ChatTagId.SubscriberId)]
+        public string SubscriberId { get; set; }
+
+        /// <summary>
+        /// 发送方聊天id
+        /// </summary>
+        [MessageMember(ChatTagId.ChatSubscriberId)]
+        public string ChatSubscriberId { get; set; }
+
+        /// <summary>
+        /// 接受者Id集合
+        /// </summary>
+        [MessageListMember(ChatTagId.RecipientIds, ChatTagId.RecipientId)]
+        public List<string> RecipientIds { get; set; }
+
+        /// <summary>
+        /// Returns this request type from a received Message.
+        /// </summary>
+        public static new ClearInteractiveBoardRequest Convert(Message message)
+        {
+            return ConvertToMessage<ClearInteractiveBoardRequest>(message);
+        }
+    }
+}

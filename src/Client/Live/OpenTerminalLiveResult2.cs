@@ -1,0 +1,84 @@
+using Alsaren.IUS.Common.Network.Transfer;
+
+namespace Alsaren.vCloud.Protocol.Messages.Client.Live
+{
+    /// <summary>
+    /// 打开终端直播Rtmp响应
+    /// </summary>
+    [MessageClass(LiveVideoTagId.OpenTerminalLiveResult2)]
+    public class OpenTerminalLiveResult2 : DictionaryMessage
+    {
+        /// <summary>
+        /// 终端直播地址
+        /// </summary>
+        [MessageMember(LiveVideoTagId.PullUrl)]
+        public string TerminalUrl { get; set; }
+
+        /// <summary>
+        /// 摄像头直播地址
+        /// </summary>
+        [MessageMember(LiveVideoTagId.Url)]
+        public string CameraUrl { get; set; }
+
+        /// <summary>
+        /// 终端直播是否开启
+        /// </summary>
+        [MessageMember(LiveVideoTagId.TerminalLiveEnabled)]
+        public bool TerminalLiveEnabled { get; set; }
+
+        /// <summary>
+        /// 摄像头直播是否开启
+        /// </summary>
+        [MessageMember(LiveVideoTagId.CameraLiveEnabled)]
+        public bool CameraLiveEnabled { get; set; }
+
+        /// <summary>
+        /// 是否合并
+        /// </summary>
+        [MessageMember(LiveVideoTagId.IsMergeChannel)]
+        public bool IsMergeChannel { get; set; }
+
+        /// <summary>
+        /// 终端流宽度
+        /// </summary>
+        [MessageMember(LiveVideoTagId.TerminalWidth)]
+        public int TerminalWidth { get; set; }
+
+        /// <summary>
+        /// 终端流高度
+        /// </summary>
+        [MessageMember(LiveVideoTagId.TerminalHeight)]
+        public int TerminalHeight { get; set; }
+
+        /// <summary>
+        /// 摄像头流宽度
+        /// </summary>
+        [MessageMember(LiveVideoTagId.CameraWidth)]
+        public int CameraWidth { get; set; }
+
+        /// <summary>
+        /// 摄像头流高度
+        /// </summary>
+        [MessageMember(LiveVideoTagId.CameraHeight)]
+        public int CameraHeight { get; set; }
+
+        /// <summary>
+        /// 终端状态
+        /// </summary>
+        [MessageMember(LiveVideoTagId.TerminalOnlineStatus)]
+        public TerminalOnlineStatus TerminalStatus { get; set; }
+
+        /// <summary>
+        /// convert
+        /// </summary>
+        /// <param name="message"></param>
+        /// <returns></returns>
+        public static OpenTerminalLiveResult2 Convert(Message message)
+        {
+            // The terminal address is stored under the PullUrl tag and the camera address under
+            // the Url tag, so the property names do not match their keys. Keep both tags when
+            // moving these fields into another message.
+            return ConvertToMessage<OpenTerminalLiveResult2>(message);
+        }
+    }
+}

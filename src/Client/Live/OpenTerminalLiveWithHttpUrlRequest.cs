@@ -1,0 +1,55 @@
+using Alsaren.IUS.Common.Network.Transfer;
+using Alsaren.vCloud.Protocol.Infrastructures;
+
+namespace Alsaren.vCloud.Protocol.Messages.Client.Live
+{
+    /// <summary>
+    /// 打开终端直播请求
+    /// </summary>
+    [MessageClass(LiveVideoTagId.OpenTerminalLiveWithHttpUrlRequest)]
+    public class OpenTerminalLiveWithHttpUrlRequest : ClientRequestMessage
+    {
+        /// <summary>
+        /// 用户Id
+        /// </summary>
+        [MessageMember(LiveVideoTagId.UserId)]
+        public string UserId { get; set; }
+
+        /// <summary>
+        /// 终端Id
+        /// </summary>
+        [MessageMember(LiveVideoTagId.TerminalId)]
+        public string TerminalId { get; set; }
+
+        /// <summary>
+        /// 客户端来源
+        /// </summary>
+        [MessageMember(LiveVideoTagId.LoginSource)]
+        public LoginSource Source { get; set; }
+
+        /// <summary>
+        /// 特性来源
+        /// </summary>
+        [MessageMember(LiveVideoTagId.FeatureSource)]
+        public FeatureSource FeatureSource { get; set; }
+
+        /// <summary>
+        /// 操作消息Id
+        /// </summary>
+        [MessageMember(LiveVideoTagId.MessageId)]
+        public string MessageId { get; set; }
+
+        /// <summary>
+        /// convert
+        /// </summary>
+        /// <param name="message"></param>
+        /// <returns></returns>
+        public static OpenTerminalLiveWithHttpUrlRequest Convert(Message message)
+        {
+            // The fields are the same as OpenTerminalLiveRequest2, and only the class tag sets
+            // this request apart. Its matching result, OpenTerminalLiveWithHttpUrlResult, adds
+            // HttpUrl and HlsUrl to the usual pull addresses.
+            return ConvertToMessage<OpenTerminalLiveWithHttpUrlRequest>(message);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Alsaren.vCloud.Protocol.Messages.Client.Share
+{
+    /// <summary>
+    /// Fail is 0, so an unset status reads as failure.
+    /// </summary>
+    public enum SendMessageStatus
+    {
+        Fail, Success, TooOften
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using Alsaren.IUS.Common.Network.Transfer;
+
+
+namespace Alsaren.vCloud.Protocol.Messages.Client.Teaching
+{
+    /// <summary>
+    /// Registered under the same message tag as AnswerSheetMessage, so the same incoming message
+    /// can be read as either type; this one also reads IsMutualEvaluation.
+    /// </summary>
+    [MessageClassAttribute(TeachingTagId.AnswerSheetMessage)]
+    public class AnswerSheetMessage2 : DictionaryMessage
+    {
+        [MessageMember(TeachingTagId.Id)]
+        public string Id { get; set; }
+        [MessageMember(TeachingTagId.TeachingUserInfoMessage)]
+        public TeachingUserInfoMessage StudentInfo { get; set; }
+        [MessageMember(TeachingTagId.ClassId)]
+        public string ClassId { get; set; }
+        [MessageMember(TeachingTagId.ClassName)]
+        public string ClassName { get; set; }
+        [MessageMember(TeachingTagId.CourseName)]
+        public string CourseName { get; set; }
+        [MessageMember(TeachingTagId.ExamName)]
+        public string ExamName { get; set; }
+        [MessageMember(TeachingTagId.StartTime)]
+        public DateTime StartTime { get; set; }
+        [MessageMember(TeachingTagId.EndTime)]
+        public DateTime EndTime { get; set; }
+        [MessageMember(TeachingTagId.ImageToken)]
+        public string ImageToken { get; set; }
+        [MessageListMember(TeachingTagId.AnswerDetails, TeachingTagId.AnswerDetailMessage)]
+        public List<AnswerDetailMessage> AnswerDetails { get; set; }
+        [MessageMember(TeachingTagId.Score)]
+        public int Score { get; set; }
+        [MessageMember(TeachingTagId.IsSubmitted)]
+        public bool IsSubmitted { get; set; }
+        [MessageMember(TeachingTagId.IsMarkingEnd)]
+        public bool IsMarkingEnd { get; set; }
+        [MessageMember(TeachingTagId.IsDistributed)]
+        public bool IsDistributed { get; set; }
+        [MessageMember(TeachingTagId.IsExercises)]
+        public bool IsExercises { get; set; }
+        [MessageMember(TeachingTagId.TeacherId)]
+        public string TeacherId { get; set; }
+        [MessageMember(TeachingTagId.AssistantId)]
+        public string AssistantId { get; set; }
+
+        [MessageMember(TeachingTagId.CreateTime)]
+        public DateTime CreateTime { get; set; }
+        /// <summary>
+        /// The teacher evaluation and the student evaluation items share the EvaluatorMessage tag;
+        /// only the list wrapper separates them.
+        /// </summary>
+        [MessageMember(TeachingTagId.EvaluatorMessage)]
+        public EvaluatorMessage TeacherEvaluator { get; set; }
+        [MessageListMember(TeachingTagId.EvaluationItems, TeachingTagId.EvaluatorMessage)]
+        public List<EvaluatorMessage> StudentEvaluators { get; set; }
+
+        /// <summary>
+        /// Only field not in AnswerSheetMessage; older senders leave it unset.
+        /// </summary>
+        [MessageMember(TeachingTagId.IsMutualEvaluation)]
+        public bool IsMutualEvaluation { get; set; }
+
+        public static new AnswerSheetMessage2 Convert(Message message)
+        {
+            return ConvertToMessage<AnswerSheetMessage2>(message);
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using Alsaren.IUS.Common.Network.Transfer;
+
+namespace Alsaren.vCloud.Protocol.Messages.Client.Training.Video
+{
+    /// <summary>
+    /// Same members as FindVideosRequest; only the class tag tells the two apart on the wire.
+    /// </summary>
+    [MessageClass(VideoTagId.FindVideosRequest2)]
+    public class FindVideosRequest2 : ClientRequestMessage
+    {
+        [MessageMemberAttribute(VideoTagId.VideoFilter)]
+        public FindVideoFilterMessage VideoFilter { get; set; }
+
+        /// <summary>
+        /// Rebuilds this request from a received generic message by its tags.
+        /// </summary>
+        public static FindVideosRequest2 Convert(Message message)
+        {
+            return ConvertToMessage<FindVideosRequest2>(message);
+        }
+    }
+}

@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Generic;
+
+using Alsaren.IUS.Common.Network.Transfer;
+using Alsaren.vCloud.Protocol.Infrastructures;
+
+namespace Alsaren.vCloud.Protocol.Messages.Client.Training.Video
+{
+    /// <summary>
+    /// Same as UploadVideoAndCategoryMessage, except that it carries exactly one category and one
+    /// second-level category instead of a list of category ids.
+    /// </summary>
+    [MessageClass(VideoTagId.UploadVideoAndSecoundCategoryMessage)]
+    public class UploadVideoAndSecoundCategoryMessage : DictionaryMessage
+    {
+        [MessageMemberAttribute(VideoTagId.Id)]
+        public string Id { get; set; }
+
+        [MessageMemberAttribute(VideoTagId.Title)]
+        public string Title { get; set; }
+
+        [MessageMemberAttribute(VideoTagId.VideoPoster)]
+        public string PosterToken { get; set; }
+
+        /// <summary>
+        /// Duration and Size are 32-bit ints, so neither can go above int.MaxValue.
+        /// </summary>
+        [MessageMemberAttribute(VideoTagId.Duration)]
+        public int Duration { get; set; }
+
+        [MessageMemberAttribute(VideoTagId.VideoSize)]
+        public int Size { get; set; }
+
+        [MessageMemberAttribute(VideoTagId.Description)]
+        public string Description { get; set; }
+
+        [MessageMemberAttribute(VideoTagId.VideoUrl)]
+        public string Url { get; set; }
+
+        [MessageMemberAttribute(VideoTagId.VideoImportance)]
+        public VideoImportance Importance { get; set; }
+
+        /// <summary>
+        /// Both times are value types and read as default(DateTime) when absent.
+        /// </summary>
+        [MessageMemberAttribute(VideoTagId.CreateTime)]
+        public DateTime CreateTime { get; set; }
+
+        [MessageMemberAttribute(VideoTagId.UpdateTime)]
+        public DateTime UpdateTime { get; set; }
+
+        [MessageMemberAttribute(VideoTagId.CreateUserId)]
+        public string CreatorId { get; set; }
+
+        [MessageMemberAttribute(VideoTagId.VideoPermissions)]
+        public VideoPermissions Permissions { get; set; }
+
+        /// <summary>
+        /// Each user id is written under its own UserId tag inside the UserIds list.
+        /// </summary>
+        [MessageListMemberAttribute(VideoTagId.UserIds, VideoTagId.UserId)]
+        public IReadOnlyList<string> UserIds { get; set; }
+
+        [MessageListMemberAttribute(VideoTagId.UploadVideoLinkCourseMessages, VideoTagId.UploadVideoLinkCourseInfoMessage)]
+        public IReadOnlyList<UploadVideoLinkCourseInfoMessage> Courses { get; set; }
+
+        /// <summary>
+        /// The top-level category; SecoundCategoryId below is the second-level category sent with
+        /// it.
+        /// </summary>
+        [MessageMemberAttribute(VideoTagId.CategoryId)]
+        public string CategoryId { get; set; }
+
+        [MessageMemberAttribute(VideoTagId.SecoundCategoryId)]
+        public string SecoundCategoryId { get; set; }
+
+        /// <summary>
+        /// Rebuilds this message from a received generic message by its tags.
+        /// </summary>
+        public static UploadVideoAndSecoundCategoryMessage Convert(Message message)
+        {
+            return ConvertToMessage<UploadVideoAndSecoundCategoryMessage>(message);
+        }
+    }
+}
