@@ -2,17 +2,20 @@ using Alsaren.IUS.Common.Network.Transfer;
 using Alsaren.vCloud.Protocol;
 using Alsaren.vCloud.Protocol.Messages;
 
-/// <summary>
-/// Asks for the result information of one contest, looked up by ContestId.
-/// </summary>
-[MessageClass(FrontPageTagId.FindLectureContestResultInfoRequest)]
-public class FindLectureContestResultInfoRequest : ClientRequestMessage
+namespace Alsaren.vCloud.Protocol.Messages.Server.LectureContest
 {
-    [MessageMember(FrontPageTagId.ContestId)]
-    public string ContestId { get; set; }
-    
-    public new static FindLectureContestResultInfoRequest Convert(Message message)
+    /// <summary>
+    /// Asks for the result information of one contest, looked up by ContestId.
+    /// </summary>
+    [MessageClass(FrontPageTagId.FindLectureContestResultInfoRequest)]
+    public class FindLectureContestResultInfoRequest : ClientRequestMessage
     {
-        return ConvertToMessage<FindLectureContestResultInfoRequest>(message);
+        [MessageMember(FrontPageTagId.ContestId)]
+        public string ContestId { get; set; }
+
+        public new static FindLectureContestResultInfoRequest Convert(Message message)
+        {
+            return ConvertToMessage<FindLectureContestResultInfoRequest>(message);
+        }
     }
 }

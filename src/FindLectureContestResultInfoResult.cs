@@ -1,25 +1,28 @@
 using Alsaren.IUS.Common.Network.Transfer;
 using Alsaren.vCloud.Protocol;
 
-/// <summary>
-/// Reply carrying a contest result's name and content; it derives from DictionaryMessage, so it
-/// carries no account data.
-/// </summary>
-[MessageClass(FrontPageTagId.FindLectureContestResultInfoResult)]
-public class FindLectureContestResultInfoResult : DictionaryMessage
+namespace Alsaren.vCloud.Protocol.Messages.Server.LectureContest
 {
-    [MessageMember(FrontPageTagId.Name)]
-    public string Name { get; set; }
-    
-    [MessageMember(FrontPageTagId.Content)]
-    public string Content { get; set; }
-    
-    
     /// <summary>
-    /// Rebuilds this reply from a received Message by its tag layout.
+    /// Reply carrying a contest result's name and content; it derives from DictionaryMessage, so it
+    /// carries no account data.
     /// </summary>
-    public new static FindLectureContestResultInfoResult Convert(Message message)
+    [MessageClass(FrontPageTagId.FindLectureContestResultInfoResult)]
+    public class FindLectureContestResultInfoResult : DictionaryMessage
     {
-        return ConvertToMessage<FindLectureContestResultInfoResult>(message);
+        [MessageMember(FrontPageTagId.Name)]
+        public string Name { get; set; }
+
+        [MessageMember(FrontPageTagId.Content)]
+        public string Content { get; set; }
+
+
+        /// <summary>
+        /// Rebuilds this reply from a received Message by its tag layout.
+        /// </summary>
+        public new static FindLectureContestResultInfoResult Convert(Message message)
+        {
+            return ConvertToMessage<FindLectureContestResultInfoResult>(message);
+        }
     }
 }

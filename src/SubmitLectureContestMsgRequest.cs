@@ -2,20 +2,23 @@ using Alsaren.IUS.Common.Network.Transfer;
 using Alsaren.vCloud.Protocol;
 using Alsaren.vCloud.Protocol.Messages;
 
-/// <summary>
-/// Posts the text in Content as a new message on the entry named by EntryId.
-/// </summary>
-[MessageClass(FrontPageTagId.SubmitLectureContestMsgRequest)]
-public class SubmitLectureContestMsgRequest : ClientRequestMessage
+namespace Alsaren.vCloud.Protocol.Messages.Server.LectureContest
 {
-    [MessageMember(FrontPageTagId.EntryId)]
-    public string EntryId { get; set; }
-    
-    [MessageMember(FrontPageTagId.Content)]
-    public string Content { get; set; }
-    
-    public new static SubmitLectureContestMsgRequest Convert(Message message)
+    /// <summary>
+    /// Posts the text in Content as a new message on the entry named by EntryId.
+    /// </summary>
+    [MessageClass(FrontPageTagId.SubmitLectureContestMsgRequest)]
+    public class SubmitLectureContestMsgRequest : ClientRequestMessage
     {
-        return ConvertToMessage<SubmitLectureContestMsgRequest>(message);
+        [MessageMember(FrontPageTagId.EntryId)]
+        public string EntryId { get; set; }
+
+        [MessageMember(FrontPageTagId.Content)]
+        public string Content { get; set; }
+
+        public new static SubmitLectureContestMsgRequest Convert(Message message)
+        {
+            return ConvertToMessage<SubmitLectureContestMsgRequest>(message);
+        }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Alsaren.IUS.Common.Network.Transfer;
 using Alsaren.IUS.Common.Network.Transfer.BulkBuffer;
-using Alsaren.vCloud.Protocol.Messages.VBox;
 
 namespace Alsaren.vCloud.Protocol.Messages.Admin
 {

@@ -292,7 +292,7 @@ namespace Alsaren.vCloud.Protocol.Messages.Report
         {
             // Only a message whose tag is ReportElement is decoded; any other tag gives null, so
             // callers must check the result before use.
-            if (message.Tag.Id == ReportTagId.ReportElement)
+            if (message.Tag.Id == (int)ReportTagId.ReportElement)
             {
                 // Decoding happens in the Message constructor, which fills both ElementTag and
                 // ElementValue from the received data.

@@ -2,7 +2,6 @@ namespace Alsaren.vCloud.Protocol.Messages.Report
 {
     using System;
     using Alsaren.IUS.Common.Network.Transfer;
-    using Alsaren.vCloud.Protocol.Configurations;
     using Alsaren.vCloud.Protocol.Infrastructures;
 
     /// <summary>

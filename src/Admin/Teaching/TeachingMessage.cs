@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Alsaren.IUS.Common.Network.Transfer;
-using Alsaren.vCloud.Protocol.Infrastructures.AdminManage;
 using Alsaren.vCloud.Protocol.Infrastructures.OrderForms;
 
 namespace Alsaren.vCloud.Protocol.Messages.Admin.Teaching

@@ -5,7 +5,7 @@ namespace Alsaren.vCloud.Protocol.Messages.Client.AddressBook
 	/// <summary>
 	/// The find user addresses request.
 	/// </summary>      
-	[MessageClass((ushort)AddressBookTagId.FindUserAddresses)]
+	[MessageClass((int)AddressBookTagId.FindUserAddresses)]
 	public class FindUserAddressesRequest : DictionaryMessage
 	{
 		/// <summary>

@@ -5,7 +5,7 @@ namespace Alsaren.vCloud.Protocol.Messages.Client.AddressBook
 	/// <summary>
 	/// The find user full addresses request.
 	/// </summary>      
-	[MessageClass((ushort)AddressBookTagId.FindUserFullAddressesRequest)]
+	[MessageClass((int)AddressBookTagId.FindUserFullAddressesRequest)]
 	public class FindUserFullAddressesRequest : ClientRequestMessage
 	{
 		/// <summary>

@@ -6,7 +6,7 @@ namespace Alsaren.vCloud.Protocol.Messages.Client.AddressBook
 	/// <summary>
 	/// The get accounts by phone numbers request.
 	/// </summary>      
-	[MessageClass((ushort)AddressBookTagId.GetAccountsByPhoneNumbersRequest)]
+	[MessageClass((int)AddressBookTagId.GetAccountsByPhoneNumbersRequest)]
 	public class GetAccountsByPhoneNumbersRequest : ClientRequestMessage
 	{
 		/// <summary>

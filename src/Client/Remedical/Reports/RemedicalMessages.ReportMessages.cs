@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Alsaren.IUS.Common.Network.Transfer;
 using Alsaren.vCloud.Protocol.Messages.Report;
-using Alsaren.vCloud.Protocol.Messages.Remedical;
 
 namespace Alsaren.vCloud.Protocol.Messages.Client.Remedical.Reports
 {

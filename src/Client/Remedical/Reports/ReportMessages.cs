@@ -1,9 +1,7 @@
 using System;
 using Alsaren.IUS.Common.Network.Transfer;
 using System.Collections.Generic;
-using Alsaren.vCloud.Protocol.Messages.Command.RdApplication;
 using Alsaren.vCloud.Protocol.Messages.Report;
-using Alsaren.vCloud.Protocol.Messages.Remedical.DiagResultControl;
 using Alsaren.vCloud.Protocol.Infrastructures;
 namespace Alsaren.vCloud.Protocol.Messages.Client.Remedical.Reports
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Alsaren.IUS.Common.Network.Transfer;
-using Alsaren.vCloud.Protocol.Messages.Remedical;
 namespace Alsaren.vCloud.Protocol.Messages.Client.Remedical.TerminalDataComments
 {
     /// <summary>

@@ -159,4 +159,13 @@ namespace Alsaren.vCloud.Protocol.Infrastructures.AIDiagnosis
             Width = width;
         }
     }
+
+    /// <summary>
+    /// A point of a contour or a measuring line.
+    /// </summary>
+    public class VcloudPoint
+    {
+        public double X { get; set; }
+        public double Y { get; set; }
+    }
 }
