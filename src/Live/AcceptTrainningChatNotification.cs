@@ -35,6 +35,7 @@ namespace Alsaren.vCloud.Protocol.Messages.Live
 		public string GuestTrainingHeight { get; set; }
 
 
+		[MessageMember(LiveTagId.TrainingRoleTypeInChatting)]
 		public TrainningRoleTypeInChatting TrainningRoleTypeInChatting { get; set; }
         /// <summary>
         /// Hides the base Convert and returns this notification type directly.

@@ -21,7 +21,7 @@ namespace Alsaren.vCloud.Protocol.Messages.Client.Account
         public string Password { set; get; }
 
 
-        public new static ResetUserPasswordRequest Convret(Message message)
+        public new static ResetUserPasswordRequest Convert(Message message)
         {
             return ConvertToMessage<ResetUserPasswordRequest>(message);
         }

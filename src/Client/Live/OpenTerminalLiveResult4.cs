@@ -103,13 +103,13 @@ namespace Alsaren.vCloud.Protocol.Messages.Client.Live
         /// </summary>
         /// <param name="message"></param>
         /// <returns></returns>
-        public static OpenTerminalLiveResult3 Convert(Message message)
+        public static OpenTerminalLiveResult4 Convert(Message message)
         {
             // This combines the RTC fields of version 3 (IsRtcLiving, RoomId and Memebers under
             // the Memebers and MemeberName tags) with HttpUrl and HlsUrl. Every shared field keeps
             // the same tag as in the other result versions, so one reader can pull common values
             // from any of them.
-            return ConvertToMessage<OpenTerminalLiveResult3>(message);
+            return ConvertToMessage<OpenTerminalLiveResult4>(message);
         }
     }
 }

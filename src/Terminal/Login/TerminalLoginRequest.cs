@@ -9,5 +9,10 @@ namespace Alsaren.vCloud.Protocol.Messages.Terminal.Login
     [MessageClass(LoginTagId.Login)]
     public class TerminalLoginRequest : LoginRequest
     {
+        public TerminalLoginRequest()
+        {
+            // Set in the constructor so every instance is marked as a terminal login.
+            Type = Infrastructures.LoginType.Terminal;
+        }
     }
 }
