@@ -87,7 +87,7 @@ namespace Alsaren.vCloud.Protocol.Tests
         [Fact]
         public void AbsentTags_LeaveDefaults()
         {
-            Message empty = new GetUpgradeVersionResult();
+            Message empty = new GetAppointmentTimesRequest();
 
             var patient = ReportPatientInfoMessage.Convert(empty);
             var member = MeetingMemberInfoMessage.Convert(empty);

@@ -73,8 +73,9 @@ namespace Alsaren.IUS.Common.Network.Transfer
         }
 
         /// <summary>
-        /// The entries of the properties that hold a value. A nested message of an abstract
-        /// declared type goes under its own class tag, so the reader can tell its concrete type.
+        /// The entries of the properties that hold a value, null being none. A nested message of an
+        /// abstract declared type goes under its own class tag, so the reader can tell its concrete
+        /// type.
         /// </summary>
         internal static List<KeyValuePair<int, object>> Write(DictionaryMessage message)
         {
@@ -104,11 +105,6 @@ namespace Alsaren.IUS.Common.Network.Transfer
                 if (value is Message nested && type.IsAbstract && nested.Tag != null)
                 {
                     id = nested.Tag.Id;
-                }
-                else if (type.IsValueType && Nullable.GetUnderlyingType(type) == null
-                         && value.Equals(Activator.CreateInstance(type)))
-                {
-                    continue;
                 }
                 entries.Add(new KeyValuePair<int, object>(id, Plain(value)));
             }
