@@ -138,6 +138,8 @@ namespace Alsaren.vCloud.Protocol.Tests
             Assert.Equal("Zhao", table.MasterName);
             Assert.Equal("Wang", result.MasterName);
             Assert.Null(new GetChatTableResult { MasterId = "m1" }.MasterName);
+            Assert.Null(new GetChatTableResult { MasterId = "m9", Members = members }.MasterName);
+            Assert.Null(new ChatTableMessage { MasterId = "m9", Members = members }.MasterName);
             Assert.NotSame(info, copy);
             Assert.Equal(("x1", "m1", "hello", new DateTime(2024, 1, 1), "tb"), (copy.MessageId, copy.SenderId, copy.Content, copy.Time, copy.TableId));
         }

@@ -20,10 +20,10 @@ namespace Alsaren.vCloud.Protocol.Messages.Client.Chat
         public string MasterId { get; set; }
 
         /// <summary>
-        /// First throws when no member has MasterId, and a null Members throws too; it has no tag,
-        /// so it is never sent.
+        /// FirstOrDefault gives null when no member has MasterId, but a null Members throws; it has
+        /// no tag, so it is never sent.
         /// </summary>
-        public string MasterName => Members.First(x => x.MemberId == MasterId).MemberName;
+        public string MasterName => Members.FirstOrDefault(x => x.MemberId == MasterId)?.MemberName;
 
         [MessageMember(ChatTagId.IsGroup)]
         public bool IsGroup { get; set; }

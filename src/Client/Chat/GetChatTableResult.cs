@@ -23,10 +23,10 @@ namespace Alsaren.vCloud.Protocol.Messages.Client.Chat
         public string MasterId { get; set; }
 
         /// <summary>
-        /// ?. gives null when Members is null, but First still throws when no member matches
+        /// ?. gives null when Members is null, and FirstOrDefault gives null when no member matches
         /// MasterId.
         /// </summary>
-        public string MasterName => Members?.First(x => x.MemberId == MasterId).MemberName;
+        public string MasterName => Members?.FirstOrDefault(x => x.MemberId == MasterId)?.MemberName;
 
         [MessageMember(ChatTagId.IsGroup)]
         public bool IsGroup { get; set; }
