@@ -15,7 +15,7 @@ namespace Alsaren.vCloud.Protocol.Messages.Client.Live
         /// Entries are declared as LiveTerminalInfoMessage3. The list tag and the item tag here
         /// decide how each entry is matched when the message is decoded.
         /// </summary>
-        [MessageListMember(LiveVideoTagId.Terminals, LiveVideoTagId.LiveTerminalInfoMessage2)]
+        [MessageListMember(LiveVideoTagId.Terminals, LiveVideoTagId.LiveTerminalInfoMessage3)]
         public IReadOnlyList<LiveTerminalInfoMessage3> EntityMessages { get; set; }
 
         /// <summary>
