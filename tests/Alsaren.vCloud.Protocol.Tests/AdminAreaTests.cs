@@ -25,7 +25,7 @@ using Xunit;
 namespace Alsaren.vCloud.Protocol.Tests
 {
     /// <summary>
-    /// Area A1, src/Admin: per folder, a message is built as a caller would, handed on as
+    /// src/Admin: per folder, a message is built as a caller would, handed on as
     /// Message and read back with its class's own Convert.
     /// </summary>
     public class AdminAreaTests

@@ -12,7 +12,7 @@ using Xunit;
 namespace Alsaren.vCloud.Protocol.Tests
 {
     /// <summary>
-    /// J5 to J7: the hand-written decoders that pick a concrete type by the tags present.
+    /// The hand-written decoders that pick a concrete type by the tags present.
     /// </summary>
     public class DecoderTests
     {

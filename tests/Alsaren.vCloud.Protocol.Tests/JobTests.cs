@@ -23,7 +23,7 @@ using Xunit;
 namespace Alsaren.vCloud.Protocol.Tests
 {
     /// <summary>
-    /// J4 and J8 to J16: log-in kinds, filters, channels, chat, versions, log texts and helpers.
+    /// Log-in kinds, filters, channels, chat, versions, log texts and helpers.
     /// </summary>
     public class JobTests
     {

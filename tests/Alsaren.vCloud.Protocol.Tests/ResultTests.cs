@@ -12,7 +12,7 @@ using Xunit;
 namespace Alsaren.vCloud.Protocol.Tests
 {
     /// <summary>
-    /// J2 and J3: failure and success results, and the admin and terminal result catalogues.
+    /// Failure and success results, and the admin and terminal result catalogues.
     /// </summary>
     public class ResultTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace Alsaren.vCloud.Protocol.Tests
 {
     /// <summary>
-    /// J1: a process registers its tag set. The registry is one per process, so each case runs in
+    /// A process registers its tag set. The registry is one per process, so each case runs in
     /// a fresh load of the library and the framework, where nothing is registered yet.
     /// </summary>
     public class TagRegistrationTests
