@@ -47,7 +47,7 @@ namespace Alsaren.vCloud.Protocol.Messages.Common
         {
             if (DescriptionTag != null && rm.HasTag(DescriptionTag))
             {
-                return new ErrorResult((Message)rm);
+                return new ErrorResult(rm);
             }
             return null;
         }
@@ -55,10 +55,10 @@ namespace Alsaren.vCloud.Protocol.Messages.Common
         private static MessageTag GetDescriptionTag()
         {
             // Reuses an existing registration of 100001 so the tag is not registered twice.
-            var tag = MessageTag.GetRegisteredTag(100001);
+            var tag = MessageTag.GetRegisteredTag((int)CommonTagId.Description);
             if (tag == null)
             {
-                tag = new MessageTag(100001,
+                tag = new MessageTag((int)CommonTagId.Description,
                                      CommonTagId.Description.ToString(),
                                      TransferType.String);
                 MessageTag.RegisterTag(tag);
@@ -75,12 +75,11 @@ namespace Alsaren.vCloud.Protocol.Messages.Common
         {
             if (HasTag(DescriptionTag))
             {
-                var des = GetElement<StringElement>(DescriptionTag);
-                if (des != null)
+                var descElement = GetElement<StringElement>(DescriptionTag);
+                if (descElement != null)
                 {
-                    var desValue = des.Value;
                     // Only the element sent on the wire changes.
-                    des.Value = DesBuilder.Encrypt(desValue);
+                    descElement.Value = DesBuilder.Encrypt(descElement.Value);
                 }
             }
         }
@@ -91,15 +90,15 @@ namespace Alsaren.vCloud.Protocol.Messages.Common
         /// </summary>
         public Message Clone(int version = 0)
         {
-            var bm = new ErrorResult(ResultCode, Description);
+            var copy = new ErrorResult(ResultCode, Description);
             // A version of 0 or less leaves the default version unchanged.
             if (version > 0)
             {
-                bm.SetVersion(version);
+                copy.SetVersion(version);
             }
             // The account id is carried across so the copy stays tied to the same account.
-            bm.SetAccountBaseId(GetAccountId());
-            return bm;
+            copy.SetAccountBaseId(GetAccountId());
+            return copy;
         }
     }
 }
