@@ -86,10 +86,10 @@ namespace Alsaren.vCloud.Protocol.Messages.Client.Remedical.TerminalDatas
             // The generic converter runs on a separate instance, and its plain members are copied
             // onto this one at the end. The image location is not taken from that instance; it is
             // resolved below from the concrete location tag.
-            var messageImageLocation = ConvertToMessage<ImageData4Message>(message);
+            var converted = ConvertToMessage<ImageData4Message>(message);
             // The base(message) call has already loaded the incoming entries into this object, so
             // HasTag and GetMessage below look at the received message itself.
-            var _breastTag = MessageTag.GetRegisteredTag(210038);
+            var _breastTag = MessageTag.GetRegisteredTag(TerminalTagId.BreastImageLocationMessage);
             if (HasTag(_breastTag))
             {
                 // GetMessage can still return null even when the tag is present, so the result is
@@ -99,25 +99,25 @@ namespace Alsaren.vCloud.Protocol.Messages.Client.Remedical.TerminalDatas
                 {
                     // If the conversion gives null, ImageLocaltionMessage keeps whatever value it
                     // already had; it is not cleared.
-                    var _ret = BreastImageLocationMessage.Convert(_breastMessage);
-                    if (_ret != null)
+                    var _breastLocation = BreastImageLocationMessage.Convert(_breastMessage);
+                    if (_breastLocation != null)
                     {
-                        ImageLocaltionMessage = _ret;
+                        ImageLocaltionMessage = _breastLocation;
                     }
                 }
             }
             // These copies must list every plain member. A member added to the class but left out
             // here stays at its default, because this constructor, not ConvertToMessage, produces
             // the object that Convert returns.
-            Id = messageImageLocation.Id;
-            PreviewFileToken = messageImageLocation.PreviewFileToken;
-            Application = messageImageLocation.Application;
-            CreateTime = messageImageLocation.CreateTime;
-            DataType = messageImageLocation.DataType;
-            PatientInfo = messageImageLocation.PatientInfo;
-            Files = messageImageLocation.Files;
-            Comments = messageImageLocation.Comments;
-            Carotid3DInfo = messageImageLocation.Carotid3DInfo;
+            Id = converted.Id;
+            PreviewFileToken = converted.PreviewFileToken;
+            Application = converted.Application;
+            CreateTime = converted.CreateTime;
+            DataType = converted.DataType;
+            PatientInfo = converted.PatientInfo;
+            Files = converted.Files;
+            Comments = converted.Comments;
+            Carotid3DInfo = converted.Carotid3DInfo;
         }
         #endregion
         #region 消息转换方法

@@ -84,10 +84,10 @@ namespace Alsaren.vCloud.Protocol.Messages.Client.Remedical.TerminalDatas
         {
             // The members come from a temporary converted instance. The location is filled
             // separately from whichever concrete location tag the message carries.
-            var messageImageLocation = ConvertToMessage<ImageData5Message>(message);
+            var converted = ConvertToMessage<ImageData5Message>(message);
             // The base constructor has already loaded the message entries, which lets HasTag and
             // GetMessage query this instance.
-            var _breastTag = MessageTag.GetRegisteredTag(210038);
+            var _breastTag = MessageTag.GetRegisteredTag(TerminalTagId.BreastImageLocationMessage);
             if (HasTag(_breastTag))
             {
                 var _breastMessage = GetMessage(_breastTag);
@@ -95,57 +95,57 @@ namespace Alsaren.vCloud.Protocol.Messages.Client.Remedical.TerminalDatas
                 {
                     // A null conversion result leaves ImageLocaltionMessage unchanged rather than
                     // setting it to null.
-                    var _ret = BreastImageLocationMessage.Convert(_breastMessage);
-                    if (_ret != null)
+                    var _breastLocation = BreastImageLocationMessage.Convert(_breastMessage);
+                    if (_breastLocation != null)
                     {
-                        ImageLocaltionMessage = _ret;
+                        ImageLocaltionMessage = _breastLocation;
                     }
                 }
             }
             // The three location checks run in a fixed order and each successful one overwrites
             // the last. If several tags are present, the position one wins, then the liver one,
             // then the breast one. Reordering these blocks changes which location is kept.
-            var _liverTag = MessageTag.GetRegisteredTag(1210032);
+            var _liverTag = MessageTag.GetRegisteredTag(TerminalTagId.LiverImageLocationMessage);
             if (HasTag(_liverTag))
             {
                 var _liverMessage = GetMessage(_liverTag);
                 if (_liverMessage != null)
                 {
-                    var _ret = LiverImageLocationMessage.Convert(_liverMessage);
-                    if (_ret != null)
+                    var _liverLocation = LiverImageLocationMessage.Convert(_liverMessage);
+                    if (_liverLocation != null)
                     {
-                        ImageLocaltionMessage = _ret;
+                        ImageLocaltionMessage = _liverLocation;
                     }
                 }
             }
             // Last check, so a valid position location overrides any breast or liver location
             // found above.
-            var _positionTag = MessageTag.GetRegisteredTag(1210091);
+            var _positionTag = MessageTag.GetRegisteredTag(TerminalTagId.PositionImageLocationMessage);
             if (HasTag(_positionTag))
             {
                 var _positionMessage = GetMessage(_positionTag);
                 if (_positionMessage != null)
                 {
-                    var _ret = PositionImageLocationMessage.Convert(_positionMessage);
-                    if (_ret != null)
+                    var _positionLocation = PositionImageLocationMessage.Convert(_positionMessage);
+                    if (_positionLocation != null)
                     {
-                        ImageLocaltionMessage = _ret;
+                        ImageLocaltionMessage = _positionLocation;
                     }
                 }
             }
             // Every plain member must be copied here. An omitted one stays at its default in the
             // object returned by Convert.
-            Id = messageImageLocation.Id;
-            PreviewFileToken = messageImageLocation.PreviewFileToken;
-            Application = messageImageLocation.Application;
-            CreateTime = messageImageLocation.CreateTime;
-            DataType = messageImageLocation.DataType;
+            Id = converted.Id;
+            PreviewFileToken = converted.PreviewFileToken;
+            Application = converted.Application;
+            CreateTime = converted.CreateTime;
+            DataType = converted.DataType;
             // PatientInfo is ReportPatientInfoMessage1, read from PatientInfo1, not the
             // PatientInfo tag used by ImageData4Message and earlier.
-            PatientInfo = messageImageLocation.PatientInfo;
-            Files = messageImageLocation.Files;
-            Comments = messageImageLocation.Comments;
-            Carotid3DInfo = messageImageLocation.Carotid3DInfo;
+            PatientInfo = converted.PatientInfo;
+            Files = converted.Files;
+            Comments = converted.Comments;
+            Carotid3DInfo = converted.Carotid3DInfo;
         }
         #endregion
         #region 消息转换方法

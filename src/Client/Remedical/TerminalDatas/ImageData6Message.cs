@@ -89,67 +89,67 @@ namespace Alsaren.vCloud.Protocol.Messages.Client.Remedical.TerminalDatas
         {
             // The conversion goes to a temporary instance, and its members are copied below. The
             // location comes only from the concrete tags checked next.
-            var messageImageLocation = ConvertToMessage<ImageData6Message>(message);
+            var converted = ConvertToMessage<ImageData6Message>(message);
             // base(message) has already loaded the entries, so HasTag and GetMessage here inspect
             // the incoming message.
-            var _breastTag = MessageTag.GetRegisteredTag(210038);
+            var _breastTag = MessageTag.GetRegisteredTag(TerminalTagId.BreastImageLocationMessage);
             if (HasTag(_breastTag))
             {
                 var _breastMessage = GetMessage(_breastTag);
                 if (_breastMessage != null)
                 {
                     // A null result from the conversion keeps the earlier location value.
-                    var _ret = BreastImageLocationMessage.Convert(_breastMessage);
-                    if (_ret != null)
+                    var _breastLocation = BreastImageLocationMessage.Convert(_breastMessage);
+                    if (_breastLocation != null)
                     {
-                        ImageLocaltionMessage = _ret;
+                        ImageLocaltionMessage = _breastLocation;
                     }
                 }
             }
             // Later matches overwrite earlier ones, so precedence is position over liver over
             // breast. Keep this order unless the precedence is meant to change.
-            var _liverTag = MessageTag.GetRegisteredTag(1210032);
+            var _liverTag = MessageTag.GetRegisteredTag(TerminalTagId.LiverImageLocationMessage);
             if (HasTag(_liverTag))
             {
                 var _liverMessage = GetMessage(_liverTag);
                 if (_liverMessage != null)
                 {
-                    var _ret = LiverImageLocationMessage.Convert(_liverMessage);
-                    if (_ret != null)
+                    var _liverLocation = LiverImageLocationMessage.Convert(_liverMessage);
+                    if (_liverLocation != null)
                     {
-                        ImageLocaltionMessage = _ret;
+                        ImageLocaltionMessage = _liverLocation;
                     }
                 }
             }
             // Runs last, so a valid position location replaces one found from the breast or liver
             // tags.
-            var _positionTag = MessageTag.GetRegisteredTag(1210091);
+            var _positionTag = MessageTag.GetRegisteredTag(TerminalTagId.PositionImageLocationMessage);
             if (HasTag(_positionTag))
             {
                 var _positionMessage = GetMessage(_positionTag);
                 if (_positionMessage != null)
                 {
-                    var _ret = PositionImageLocationMessage.Convert(_positionMessage);
-                    if (_ret != null)
+                    var _positionLocation = PositionImageLocationMessage.Convert(_positionMessage);
+                    if (_positionLocation != null)
                     {
-                        ImageLocaltionMessage = _ret;
+                        ImageLocaltionMessage = _positionLocation;
                     }
                 }
             }
             // Copy list for plain members. A new property must be added here, or it stays at its
             // default in the object returned by Convert.
-            Id = messageImageLocation.Id;
-            PreviewFileToken = messageImageLocation.PreviewFileToken;
-            Application = messageImageLocation.Application;
-            CreateTime = messageImageLocation.CreateTime;
-            DataType = messageImageLocation.DataType;
-            PatientInfo = messageImageLocation.PatientInfo;
-            Files = messageImageLocation.Files;
-            Comments = messageImageLocation.Comments;
-            Carotid3DInfo = messageImageLocation.Carotid3DInfo;
+            Id = converted.Id;
+            PreviewFileToken = converted.PreviewFileToken;
+            Application = converted.Application;
+            CreateTime = converted.CreateTime;
+            DataType = converted.DataType;
+            PatientInfo = converted.PatientInfo;
+            Files = converted.Files;
+            Comments = converted.Comments;
+            Carotid3DInfo = converted.Carotid3DInfo;
             // QualityControlCount exists only from this version on. It is 0 when the tag is
             // missing, which cannot be told apart from a real count of zero.
-            QualityControlCount = messageImageLocation.QualityControlCount;
+            QualityControlCount = converted.QualityControlCount;
         }
         #endregion
         #region 消息转换方法

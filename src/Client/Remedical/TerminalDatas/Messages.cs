@@ -25,13 +25,13 @@ namespace Alsaren.vCloud.Protocol.Messages.Client.Remedical.TerminalDatas
         {
             // Typed members are copied from this converted instance at the end of the constructor.
             // The location is not copied from it; only the tag checks below set it.
-            var temp = ConvertToMessage<ImageData7Message>(message);
+            var converted = ConvertToMessage<ImageData7Message>(message);
 
             // The three location checks run in a fixed order, and each match overwrites the one
             // before. If several tags are present, the position location wins over the liver one,
             // and the liver one wins over the breast one. Reordering these blocks changes which
             // location is kept.
-            var breastTag = MessageTag.GetRegisteredTag(210038);
+            var breastTag = MessageTag.GetRegisteredTag(TerminalTagId.BreastImageLocationMessage);
             if (this.HasTag(breastTag))
             {
                 var breastMessage = this.GetMessage(breastTag);
@@ -50,7 +50,7 @@ namespace Alsaren.vCloud.Protocol.Messages.Client.Remedical.TerminalDatas
             }
 
             // A liver location replaces a breast location set above.
-            var liverTag = MessageTag.GetRegisteredTag(1210032);
+            var liverTag = MessageTag.GetRegisteredTag(TerminalTagId.LiverImageLocationMessage);
             if (this.HasTag(liverTag))
             {
                 var liverMessage = this.GetMessage(liverTag);
@@ -65,33 +65,33 @@ namespace Alsaren.vCloud.Protocol.Messages.Client.Remedical.TerminalDatas
             }
 
             // Checked last, so a position location takes precedence over both breast and liver.
-            var positionImageTag = MessageTag.GetRegisteredTag(1210091);
+            var positionImageTag = MessageTag.GetRegisteredTag(TerminalTagId.PositionImageLocationMessage);
             if (this.HasTag(positionImageTag))
             {
                 var positionMessage = this.GetMessage(positionImageTag);
                 if (positionMessage != null)
                 {
-                    var positionInageLocationMessage = PositionImageLocationMessage.Convert(positionMessage);
-                    if (positionInageLocationMessage != null)
+                    var positionImageLocationMessage = PositionImageLocationMessage.Convert(positionMessage);
+                    if (positionImageLocationMessage != null)
                     {
-                        ImageLocaltionMessage = positionInageLocationMessage;
+                        ImageLocaltionMessage = positionImageLocationMessage;
                     }
                 }
             }
 
             // Copied after the location checks. None of these assignments touch the location, so
             // their order relative to the checks does not matter.
-            this.Id = temp.Id;
-            this.PreviewFileToken = temp.PreviewFileToken;
-            this.Application = temp.Application;
-            this.CreateTime = temp.CreateTime;
-            this.DataType = temp.DataType;
-            this.PatientInfo = temp.PatientInfo;
-            this.Files = temp.Files;
-            this.Comments = temp.Comments;
-            this.Carotid3DInfo = temp.Carotid3DInfo;
-            this.QualityControlCount = temp.QualityControlCount; //质控次数
-            this.QualityControlScore = temp.QualityControlScore; //质控评分
+            this.Id = converted.Id;
+            this.PreviewFileToken = converted.PreviewFileToken;
+            this.Application = converted.Application;
+            this.CreateTime = converted.CreateTime;
+            this.DataType = converted.DataType;
+            this.PatientInfo = converted.PatientInfo;
+            this.Files = converted.Files;
+            this.Comments = converted.Comments;
+            this.Carotid3DInfo = converted.Carotid3DInfo;
+            this.QualityControlCount = converted.QualityControlCount; //质控次数
+            this.QualityControlScore = converted.QualityControlScore; //质控评分
         }
 
         [MessageMember(RemedicalTagId.QualityControlCount)]
