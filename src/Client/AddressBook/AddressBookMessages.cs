@@ -31,17 +31,16 @@ namespace Alsaren.vCloud.Protocol.Messages.Client.AddressBook
         /// <returns>AddressBaseMessage</returns>
         public new static AddressBaseMessagee Convert(Message message)
         {
-            // Picks the concrete address type from the message tag id. These numeric literals have
-            // to stay equal to the tag ids the matching classes are registered under; if one
-            // drifts, that address kind falls through to null. The message must not be null,
-            // because reading Tag on null throws NullReferenceException.
-            if (message.Tag.Id == 120004) return UserAddressMessage.Convert(message);
-            if (message.Tag.Id == 120106) return UserAddressWithFullNameMessage.Convert(message);
-            if (message.Tag.Id == 120005) return GroupAddressMessage.Convert(message);
-            if (message.Tag.Id == 120068) return GroupCreatorMessage.Convert(message);
-            if (message.Tag.Id == 120110) return GroupCreatorWithFullNameMessage.Convert(message);
-            if (message.Tag.Id == 120070) return GroupMasterMessage.Convert(message);
-            if (message.Tag.Id == 120111) return GroupMasterWithFullNameMessage.Convert(message);
+            // Picks the concrete address type from the message tag id, which is the class tag of
+            // the matching address class. The message must not be null, because reading Tag on
+            // null throws NullReferenceException.
+            if (message.Tag.Id == (int)AddressBookTagId.UserAddress) return UserAddressMessage.Convert(message);
+            if (message.Tag.Id == (int)AddressBookTagId.UserAddressWithFullNameMessage) return UserAddressWithFullNameMessage.Convert(message);
+            if (message.Tag.Id == (int)AddressBookTagId.GroupAddress) return GroupAddressMessage.Convert(message);
+            if (message.Tag.Id == (int)AddressBookTagId.GroupCreator) return GroupCreatorMessage.Convert(message);
+            if (message.Tag.Id == (int)AddressBookTagId.GroupCreatorWithFullNameMessage) return GroupCreatorWithFullNameMessage.Convert(message);
+            if (message.Tag.Id == (int)AddressBookTagId.GroupMaster) return GroupMasterMessage.Convert(message);
+            if (message.Tag.Id == (int)AddressBookTagId.GroupMasterWithFullNameMessage) return GroupMasterWithFullNameMessage.Convert(message);
 
             // A tag with no case above returns null instead of throwing, so callers must check the
             // result before using it as an address.

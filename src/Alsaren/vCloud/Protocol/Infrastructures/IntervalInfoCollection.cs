@@ -27,11 +27,11 @@ namespace Alsaren.vCloud.Protocol.Infrastructures
         /// </summary>
         public string Inside(long value)
         {
-            foreach (var i in Intervals)
+            foreach (var interval in Intervals)
             {
-                if (i.Inside(value))
+                if (interval.Inside(value))
                 {
-                    return i.Name;
+                    return interval.Name;
                 }
             }
 
