@@ -206,13 +206,13 @@ namespace Alsaren.vCloud.Protocol.Messages.Admin
         public static ErrorResult GetSubjectsByExamPaperIdFail { get; set; } = new ErrorResult((int)ACRCode.GetSubjectsByExamPaperIdFail, "Get Subjects By ExamPaper Id Fail.");
         public static ErrorResult GetBannersFail { get; set; } = new ErrorResult((int)ACRCode.GetBannersFail, "Get Banners Fail.");
         public static ErrorResult GetExamRankInfoesFail { get; set; } = new ErrorResult((int)ACRCode.GetExamRankInfoesFail, "Get Exam RankInfoes Fail.");
-        public static ErrorResult CreateChargeGroupFail { get; }
-        public static ErrorResult UpdateChargeGroupFail { get; }
-        public static ErrorResult ChangeChargeGroupUsersFail { get; }
-        public static ErrorResult DeleteChargeGroupsFail { get; }
-        public static ErrorResult FindChargeGroupsFail { get; }
-        public static ErrorResult FindChargeGroupFail { get; }
-        public static ErrorResult FindChargeDetailsFail { get; }
+        public static ErrorResult CreateChargeGroupFail { get; } = new ErrorResult((int)ACRCode.CreateChargeGroupFail, "Create Charge Group Fail.");
+        public static ErrorResult UpdateChargeGroupFail { get; } = new ErrorResult((int)ACRCode.UpdateChargeGroupFail, "Update Charge Group Fail.");
+        public static ErrorResult ChangeChargeGroupUsersFail { get; } = new ErrorResult((int)ACRCode.ChangeChargeGroupUsersFail, "Change Charge Group Users Fail.");
+        public static ErrorResult DeleteChargeGroupsFail { get; } = new ErrorResult((int)ACRCode.DeleteChargeGroupsFail, "Delete Charge Groups Fail.");
+        public static ErrorResult FindChargeGroupsFail { get; } = new ErrorResult((int)ACRCode.FindChargeGroupsFail, "Find Charge Groups Fail.");
+        public static ErrorResult FindChargeGroupFail { get; } = new ErrorResult((int)ACRCode.FindChargeGroupFail, "Find Charge Group Fail.");
+        public static ErrorResult FindChargeDetailsFail { get; } = new ErrorResult((int)ACRCode.FindChargeDetailsFail, "Find Charge Details Fail.");
         public static ErrorResult FindExamVideosFail { get; set; }
         /// <summary>
         /// This entry is a generic not-found result rather than one tied to a single operation. It
@@ -476,10 +476,20 @@ namespace Alsaren.vCloud.Protocol.Messages.Admin
             ChangeVideoLabelsFail = -2147483504,
 
             /// <summary>
-            /// This is the highest code so far, int.MinValue + 145. A new member should take
-            /// -2147483502 so the sequence stays contiguous and no value is used twice.
+            /// This is int.MinValue + 145; the charge-group codes follow it from -2147483502.
             /// </summary>
             NoSupportApplyCourseMeeting = -2147483503,
+            /// <summary>
+            /// FindChargeDetailsFail is the highest code so far, int.MinValue + 152. A new member
+            /// should take -2147483495 so the sequence stays contiguous and no value is used twice.
+            /// </summary>
+            CreateChargeGroupFail = -2147483502,
+            UpdateChargeGroupFail = -2147483501,
+            ChangeChargeGroupUsersFail = -2147483500,
+            DeleteChargeGroupsFail = -2147483499,
+            FindChargeGroupsFail = -2147483498,
+            FindChargeGroupFail = -2147483497,
+            FindChargeDetailsFail = -2147483496,
         }
     }
 }

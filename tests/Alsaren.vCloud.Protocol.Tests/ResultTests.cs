@@ -70,6 +70,7 @@ namespace Alsaren.vCloud.Protocol.Tests
             var session = ErrorResult.From(Receive(ACR.SessionUnauthenticated));
             var terminal = ErrorResult.From(Receive(ACR.FindTerminalFail));
             var deleteOrder = ErrorResult.From(Receive(TCR.DeleteWorkOrderFailed));
+            var chargeGroup = ErrorResult.From(Receive(ACR.CreateChargeGroupFail));
 
             Assert.Equal(int.MinValue, session.ResultCode);
             Assert.Equal("Session unauthenticated.", session.Description);
@@ -77,6 +78,8 @@ namespace Alsaren.vCloud.Protocol.Tests
             Assert.Equal("Find terminal by admin fail.", terminal.Description);
             Assert.Equal(int.MinValue + 16, deleteOrder.ResultCode);
             Assert.Equal("remove work order by id failed", deleteOrder.Description);
+            Assert.Equal(int.MinValue + 146, chargeGroup.ResultCode);
+            Assert.Equal("Create Charge Group Fail.", chargeGroup.Description);
             Assert.Equal(0, Receive(ACR.OK).ResultCode);
         }
 
