@@ -125,6 +125,7 @@ namespace Alsaren.vCloud.Protocol.Tests
             Assert.Collection(back.Parameters,
                 p => Assert.Equal(("path", "string", "C:\\logs"), (p.ParameterName, p.ParameterType, p.ParameterValue)),
                 p => Assert.Equal(("days", "int", "7"), (p.ParameterName, p.ParameterType, p.ParameterValue)));
+            Assert.NotEqual(new FindPatchesByUserIdResult().Tag.Id, new FindPatchesByUserIdResult2().Tag.Id);
         }
 
         /// <summary>

@@ -19,10 +19,9 @@ namespace Alsaren.vCloud.Protocol.Messages.Client.AfterSales
     }
 
     /// <summary>
-    /// This type shares its class tag with FindPatchesByUserIdResult, so the tag alone does not
-    /// tell the two apart; the list and item tags differ.
+    /// Its class tag, list and item tags all differ from FindPatchesByUserIdResult.
     /// </summary>
-    [MessageClass(AfterSalesTagId.FindPatchesResult)]
+    [MessageClass(AfterSalesTagId.FindPatchesByUserIdResult2)]
     public class FindPatchesByUserIdResult2 : DictionaryMessage
     {
         [MessageListMember(AfterSalesTagId.Patches2, AfterSalesTagId.PatchMessage2)]
