@@ -19,7 +19,7 @@ namespace Alsaren.vCloud.Protocol.Messages.Live
         /// <summary>
         /// 被接受人的姓名
         /// </summary>
-        [MessageMember(LiveTagId.RecipientId)]
+        [MessageMember(LiveTagId.UserName)]
         public string RecipientName { get; set; }
 
         /// <summary>

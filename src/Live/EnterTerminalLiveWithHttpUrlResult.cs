@@ -93,8 +93,7 @@ namespace Alsaren.vCloud.Protocol.Messages.Live {
         }
 
         /// <summary>
-        /// HttpUrl and HlsUrl tags are also used by the derived Result2 for its camera addresses,
-        /// so one message then holds two properties under the same tags.
+        /// The derived Result2 carries the camera's HTTP and HLS addresses under their own tags.
         /// </summary>
         [MessageMember(LiveTagId.HttpUrl)]
         public String HttpUrl

@@ -15,17 +15,16 @@ namespace Alsaren.vCloud.Protocol.Messages.Live
        
 
         /// <summary>
-        /// Declared with the same tag as the inherited HttpUrl, so the two properties share one tag
-        /// in the same message.
+        /// The camera's addresses, each under its own tag beside the inherited HttpUrl and HlsUrl.
         /// </summary>
-        [MessageMember(LiveTagId.HttpUrl)]
+        [MessageMember(LiveTagId.CameraHttpUrl)]
         public String CameraHttpUrl
         {
             get;
             set;
         }
 
-        [MessageMember(LiveTagId.HlsUrl)]
+        [MessageMember(LiveTagId.CameraHlsUrl)]
         public String CameraHlsUrl
         {
             get;

@@ -1043,6 +1043,14 @@ namespace Alsaren.vCloud.Protocol
         /// <summary>
         /// 医生显示名称
         /// </summary>
-        DoctorShowName = 441056
+        DoctorShowName = 441056,
+        /// <summary>
+        /// 摄像头Http地址
+        /// </summary>
+        CameraHttpUrl = 441057,
+        /// <summary>
+        /// 摄像头Hls播放地址
+        /// </summary>
+        CameraHlsUrl = 441058
     }
 }
