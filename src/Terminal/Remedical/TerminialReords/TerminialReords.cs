@@ -219,10 +219,9 @@ namespace Alsaren.vCloud.Protocol.Messages.Terminal.Remedical.TerminialReords
         public String AccountId { get; set; }
 
         /// <summary>
-        /// A list member: ReceiverIds is the list tag's name here and ReceiverId the item tag, in
-        /// the opposite order to the log messages below.
+        /// A list member: ReceiverIds is the list tag and ReceiverId the item tag.
         /// </summary>
-        [MessageListMember(TerminalTagId.ReceiverId, TerminalTagId.ReceiverIds)]
+        [MessageListMember(TerminalTagId.ReceiverIds, TerminalTagId.ReceiverId)]
         public IReadOnlyList<String> ReceiverIds { get; set; }
 
         new public static ShareExamRecordRequest Convert(Message message)
